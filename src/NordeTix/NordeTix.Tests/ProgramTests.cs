@@ -9,6 +9,7 @@ namespace DrareVio
     public class ProgramTests
     {
         [Theory]
+        [InlineData("0\n98", "Here is your number 98Here is your number 99")]
         [InlineData("1\n2\n5", "7\n8\n9\n")]
         [InlineData("2\n3", "*\n**\n***\n")]
         [InlineData("3", "Sam\nAlex\nJordan\n")]

@@ -36,6 +36,7 @@ namespace DrareVio
                     do
                     {
                         Console.Write("Here is your number {0}", dowhile1);
+                        dowhile1++;
                     }
                     while (dowhile1 > 5 && dowhile1 < 100);
                     break;
