@@ -22,8 +22,10 @@ namespace DrareVio
         [InlineData("5\n150", "149\n")]
         [InlineData("6\n7\n2", "3\nThanks\n")]
         [InlineData("6\n7\n0", "System.DivideByZeroException: Attempted to divide by zero.\nThanks\n")]
+        [InlineData("6\nx", "System.FormatException: The input string 'x' was not in a correct format.\nThanks\n")]
         [InlineData("7", " NAME: Alex, AGE:25, IS STUDENT=True\n")]
         [InlineData("9", "-9.5\n")]
+        [InlineData("abc", "-9.5\n")]
         public void OptionPrintsItsResult(string typed, string expected)
         {
             var output = new StringWriter();

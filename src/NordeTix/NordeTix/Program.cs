@@ -27,7 +27,7 @@ namespace DrareVio
             Console.WriteLine("7.Method Calling");
             Console.WriteLine("=======================================================================");
             Console.Write("Please write the Options number that you want to see :   ");
-            int option1 = Int32.Parse(Console.ReadLine());
+            int option1 = Int32.TryParse(Console.ReadLine(), out int choice) ? choice : -1;
             switch (option1)
             {
                 case 0:
@@ -109,12 +109,12 @@ namespace DrareVio
                     }
                     break;
                 case 6:
-                    Console.WriteLine("Give us an Integer number: ");
-                    int Integer = Int32.Parse(Console.ReadLine());
-                    Console.WriteLine("Give us another Integer Number: ");
-                    int Integer1 = Int32.Parse(Console.ReadLine());
                     try
                     {
+                        Console.WriteLine("Give us an Integer number: ");
+                        int Integer = Int32.Parse(Console.ReadLine());
+                        Console.WriteLine("Give us another Integer Number: ");
+                        int Integer1 = Int32.Parse(Console.ReadLine());
                         
                         Console.WriteLine(Integer/Integer1);
                         
