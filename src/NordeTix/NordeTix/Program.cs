@@ -64,10 +64,10 @@ namespace DrareVio
                     }
                     break;
                 case 3:
-                    string[] error = { "Sam", "Alex", "Jordan" };
-                    foreach(var maaflagbe in error)
+                    string[] names = { "Sam", "Alex", "Jordan" };
+                    foreach(var name in names)
                     {
-                        Console.WriteLine( maaflagbe);
+                        Console.WriteLine( name);
                     }
                     break;
                 case 4:
